@@ -109,7 +109,7 @@ namespace FindLongFiles
 
             // Clears the three colour bytes so the additions below rebuild them from the darkened
             // channels.
-            iMenuColor &= 0x7F000000;
+            iMenuColor &= ~0x00FFFFFF;
 
             iMenuColor += (iRed << 16);
             iMenuColor += (iGreen << 8);
@@ -187,6 +187,8 @@ namespace FindLongFiles
             {
                 this.textBoxRootFolder.Text = folderBrowseDialog.SelectedPath;
             }
+
+            folderBrowseDialog.Dispose();
         }
 
         private void buttonSearch_Click(object sender, EventArgs e)
@@ -422,7 +424,22 @@ namespace FindLongFiles
 
             if (this.m_backgroundWorker.CancellationPending) return;
 
-            DirectoryInfo[] aDirectoryInfo = diDirectoryInfo.GetDirectories();
+            DirectoryInfo[] aDirectoryInfo;
+
+            try
+            {
+                // A directory removed or denied after its files were read counts one error too.
+                aDirectoryInfo = diDirectoryInfo.GetDirectories();
+            }
+
+            catch
+            {
+                this.m_iResultsErrorsCount++;
+
+                this.m_listError.Add("ERR  " + diDirectoryInfo.FullName);
+
+                return;
+            }
 
             for (int i = 0; i < aDirectoryInfo.Length; i++)
             {
