@@ -455,14 +455,10 @@ namespace FindLongFiles
         private void TFillListBox()
         {
 
-            String stringItem;
-
             if (this.m_backgroundWorker.CancellationPending) return;
 
             foreach (String stringFilespec in this.m_listFilespec)
             {
-                stringItem = stringFilespec;
-
                 if (this.m_backgroundWorker.CancellationPending) return;
 
                 // This runs on the worker thread, so each add is marshalled to the UI thread
@@ -472,21 +468,19 @@ namespace FindLongFiles
                 this.listBoxSearchResults.Invoke
                 (
                     new Action<String>(this.TInvokedListBoxItemAdd),
-                    stringItem.Length.ToString("000  ") + stringItem
+                    stringFilespec.Length.ToString("000  ") + stringFilespec
                 );
             }
 
             // Error lines are always appended after all over-length paths.
             foreach (String stringError in this.m_listError)
             {
-                stringItem = stringError;
-
                 if (this.m_backgroundWorker.CancellationPending) return;
 
                 this.listBoxSearchResults.Invoke
                 (
                     new Action<String>(this.TInvokedListBoxItemAdd),
-                    stringItem
+                    stringError
                 );
             }
         }
