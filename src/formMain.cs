@@ -386,6 +386,7 @@ namespace FindLongFiles
             if (this.m_backgroundWorker.CancellationPending) return;
 
             FileInfo file;
+            DirectoryInfo[] aDirectoryInfo;
 
             try
             {
@@ -411,23 +412,7 @@ namespace FindLongFiles
                     if (this.m_iFilespecLength > this.m_iSearchSpecLength) this.m_listFilespec.Add(file.FullName);
 
                 }
-            }
 
-            catch
-            {
-                this.m_iResultsErrorsCount++;
-
-                this.m_listError.Add("ERR  " + diDirectoryInfo.FullName);
-
-                return;
-            }
-
-            if (this.m_backgroundWorker.CancellationPending) return;
-
-            DirectoryInfo[] aDirectoryInfo;
-
-            try
-            {
                 // A directory removed or denied after its files were read counts one error too.
                 aDirectoryInfo = diDirectoryInfo.GetDirectories();
             }
@@ -440,6 +425,8 @@ namespace FindLongFiles
 
                 return;
             }
+
+            if (this.m_backgroundWorker.CancellationPending) return;
 
             for (int i = 0; i < aDirectoryInfo.Length; i++)
             {
